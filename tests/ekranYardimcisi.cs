@@ -36,9 +36,9 @@ namespace uyeTakip.Tests
             return (T)nesne.GetType().GetField(ad, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(nesne);
         }
 
-        public static void cagir(object nesne, string ad, params object[] arglar)
+        public static object cagir(object nesne, string ad, params object[] arglar)
         {
-            nesne.GetType().GetMethod(ad, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(nesne, arglar);
+            return nesne.GetType().GetMethod(ad, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(nesne, arglar);
         }
 
         /// <summary>Answers the next modal MessageBox with the given button.</summary>
