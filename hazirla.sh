@@ -1,7 +1,7 @@
 #!/bin/bash
 # Kurulum: eksik Debian paketlerini kurar, PostgreSQL'i başlatır, veritabanını ve şemayı yükler,
 # SQL Server ve SMS servisi yerine geçenleri (stubs/) ile yerel posta sunucusunu başlatır.
-# "--sifirla" verilirse veritabanı baştan kurulur (testler için).
+# "--sifirla" verilirse veritabanı baştan kurulur ve sunucular bu kopyadan yeniden başlatılır (testler için).
 set -e
 cd "$(dirname "$0")"
 eksik=""
@@ -17,7 +17,8 @@ pg_ctlcluster 15 main start 2>/dev/null || true
 psqlPostgres() { su postgres -c "psql -qtAc \"$1\""; }
 psqlPostgres "SELECT 1 FROM pg_roles WHERE rolname='uyetakip'" | grep -q 1 || psqlPostgres "CREATE ROLE uyetakip LOGIN PASSWORD 'uyetakip'"
 if [ "$1" = "--sifirla" ]; then
-    pkill -f sqlSunucusu.dll || true
+    pkill -f "sqlSunucusu.dll|smsServisi.py|aiosmtpd -n" || true
+    sleep 1
     psqlPostgres "DROP DATABASE IF EXISTS uyetakip"
 fi
 psqlPostgres "SELECT 1 FROM pg_database WHERE datname='uyetakip'" | grep -q 1 || psqlPostgres "CREATE DATABASE uyetakip OWNER uyetakip"

@@ -24,8 +24,10 @@ namespace uyeTakip
             {
                 new kullaniciGirisi().Show();
             }
-            Application.Idle += (s, e) => { if (Application.OpenForms.Count == 0) Application.ExitThread(); };
+            EventHandler sonPencereKapandi = (s, e) => { if (Application.OpenForms.Count == 0) Application.ExitThread(); };
+            Application.Idle += sonPencereKapandi;
             Application.Run();
+            Application.Idle -= sonPencereKapandi;
         }
     }
 }
