@@ -52,13 +52,15 @@ namespace uyeTakip.Tests
         }
 
         [Fact]
-        public void smsSonuclariSonGununSatirlariniVeTiklananGununRaporunuGosterir()
+        public void anaEkrandanSmsSonuclariSonGununSatirlariniVeTiklananGununRaporunuGosterir()
         {
             string smsId = new topluSmsServis.topluSmsWs.LorrarioSmsWebService().TekSmsiBirdenCokNumarayaGonder("1001", "uyetakip", "uyetakip", "UYETAKIP", "5554443322", "Toplu", "", "", "F");
             vt("DELETE FROM yolla");
             vt("INSERT INTO yolla (referans, tarih, saat, kayitSayisi, gun) VALUES ('ESKI 1 x', @p0, '10:00', 1, @p0), ('TOPLU " + smsId + " ocak', @p1, '11:00', 1, @p1), ('TOPLU 2 subat', @p1, '12:00', 3, @p1)", DateTime.Today.AddDays(-3), DateTime.Today);
-            topluSmsRapor ekran = new topluSmsRapor { ServiceUser = "uyetakip", CustomerNumber = "1001", ServiceParameter = "uyetakip" };
-            ekran.Show();
+            anaEkran ana = new anaEkran();
+            ana.Show();
+            ((ToolStripMenuItem)ana.anaMenu.Items.Cast<ToolStripItem>().Single(m => m.Text == "Raporlar")).DropDownItems.Cast<ToolStripItem>().Single(m => m.Text == "SMS Sonuçları").PerformClick();
+            topluSmsRapor ekran = acik<topluSmsRapor>();
             DataGridView tablo = alan<DataGridView>(ekran, "raporlardataGridView");
             Assert.Equal(2, tablo.Rows.Count);
             int satir = tablo.Rows.Cast<DataGridViewRow>().First(r => r.Cells[1].Value.ToString().Contains(smsId)).Index;

@@ -93,10 +93,12 @@ namespace uyeTakip.Tests
             object id = vt("SELECT id FROM musteriler WHERE uye_no='OD1'");
             vt("INSERT INTO tedavi_hasilat (musteri_id, tarih_gun, artan_tutar, tekrar_odeme_tutar, kontrol_al) VALUES " +
                "(@p0, '2026-05-10', -150, 40, '0'), (@p0, '2026-05-11', 0, NULL, '0'), (@p0, '2026-05-12', 80, NULL, '1'), (@p0, '2026-06-01', 70, NULL, '0'), (@p0, '2026-05-20', 60, NULL, '0')", id);
-            odemeDegisimGoster.baslangicTarih = new DateTime(2026, 5, 1);
-            odemeDegisimGoster.bitisTarih = new DateTime(2026, 5, 31);
-            odemeDegisimGoster rapor = new odemeDegisimGoster();
-            rapor.Show();
+            odemeDegisimSorgulama sorgu = new odemeDegisimSorgulama();
+            sorgu.Show();
+            sorgu.baslangicdateTimePicker.Value = new DateTime(2026, 5, 1);
+            sorgu.bitisdateTimePicker.Value = new DateTime(2026, 5, 31);
+            sorgu.yazdirbutton.PerformClick();
+            odemeDegisimGoster rapor = acik<odemeDegisimGoster>();
             DataTable tablo = ((CrystalDecisions.CrystalReports.Engine.ReportDocument)alan<CrystalDecisions.Windows.Forms.CrystalReportViewer>(rapor, "raporCrystalReportViewer").ReportSource).DataSource.Tables["odeme_degisim"];
             Assert.Equal(new[] { "150 110", "60 60" }, tablo.Rows.Cast<DataRow>().Select(r => r["odenen_miktar"] + " " + r["dur"]).OrderBy(s => s));
             tumunuKapat();
