@@ -339,7 +339,7 @@ static class sqlSunucusu
                 else if (t == typeof(bool)) { turler[i] = sutunTuru.bit; b1(0x68); b1(1); }
                 else if (t == typeof(decimal) || t == typeof(double) || t == typeof(float)) { turler[i] = sutunTuru.ondalik; b1(0x6D); b1(8); }
                 else if (t == typeof(DateTime)) { turler[i] = sutunTuru.tarih; b1(0x6F); b1(8); }
-                else { turler[i] = sutunTuru.metin; b1(0xE7); b2(8000); cikis.Write(harmanlama); }
+                else { turler[i] = sutunTuru.metin; b1(0xE7); b2(0xFFFF); cikis.Write(harmanlama); }
                 bVarchar(okuyucu.GetName(i));
             }
         }
@@ -368,10 +368,12 @@ static class sqlSunucusu
                         b1(8); b4((t.Date - taban).Days); b4((int)Math.Round(t.TimeOfDay.TotalMilliseconds * 0.3));
                         break;
                     default:
-                        if (bos) { b2(0xFFFF); break; }
-                        string s = Convert.ToString(okuyucu.GetValue(i), System.Globalization.CultureInfo.InvariantCulture);
-                        if (s.Length > 4000) s = s.Substring(0, 4000);
-                        b2(s.Length * 2); cikis.Write(Encoding.Unicode.GetBytes(s));
+                        // NVARCHAR(MAX): one PLP chunk, then the terminator
+                        if (bos) { b8(-1); break; }
+                        byte[] metin = Encoding.Unicode.GetBytes(Convert.ToString(okuyucu.GetValue(i), System.Globalization.CultureInfo.InvariantCulture));
+                        b8(metin.Length);
+                        if (metin.Length > 0) { b4(metin.Length); cikis.Write(metin); }
+                        b4(0);
                         break;
                 }
             }
