@@ -44,6 +44,7 @@ namespace CrystalDecisions.CrystalReports.Engine
 
 namespace CrystalDecisions.Shared
 {
+    // The program only names this namespace in a using directive; one type makes it exist.
     public enum ViewerExportFormats
     {
     }
