@@ -43,7 +43,7 @@ static int satirlariOku(const char *yol, char ***satirlar)
     return adet;
 }
 
-/* Section header "[name]" matching bolum, or a "key=" line matching anahtar. */
+/* 1: a "[name]" header matching bolum, 0: another header, -1: not a header. */
 static int bolumMu(const char *satir, const char *bolum)
 {
     char kopya[4096];
@@ -52,7 +52,7 @@ static int bolumMu(const char *satir, const char *bolum)
     size_t n = strlen(s);
     if (n < 2 || s[0] != '[' || s[n - 1] != ']') return -1;
     s[n - 1] = '\0';
-    return bolum != NULL && strcasecmp(kirp(s + 1), bolum) == 0;
+    return strcasecmp(kirp(s + 1), bolum) == 0;
 }
 
 static char *anahtarDegeri(const char *satir, const char *anahtar)
