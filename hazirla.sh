@@ -1,7 +1,7 @@
 #!/bin/bash
 # Kurulum: eksik Debian paketlerini kurar, PostgreSQL'i başlatır, veritabanını ve şemayı yükler,
 # SQL Server ve SMS servisi yerine geçenleri (stubs/) ile yerel posta sunucusunu başlatır.
-# "--sifirla" verilirse veritabanı baştan kurulur ve sunucular bu kopyadan yeniden başlatılır (testler için).
+# "--sifirla" verilirse veritabanı baştan kurulur ve bu kopyanın başlattığı sunucular (gunlukler/*.pid) yeniden başlatılır (testler için).
 set -e
 cd "$(dirname "$0")"
 eksik=""
@@ -16,9 +16,20 @@ fi
 pg_ctlcluster 15 main start 2>/dev/null || true
 psqlPostgres() { su postgres -c "psql -qtAc \"$1\""; }
 psqlPostgres "SELECT 1 FROM pg_roles WHERE rolname='uyetakip'" | grep -q 1 || psqlPostgres "CREATE ROLE uyetakip LOGIN PASSWORD 'uyetakip'"
+durdur() { # gunlukler/*.pid: baslat'ın kaydettiği süreç kimliği ve komutu; yalnız hâlâ o komutu çalıştıran süreç sonlanır
+    local dosya kimlik komut
+    for dosya in gunlukler/*.pid; do
+        [ -e "$dosya" ] || continue
+        { read -r kimlik; read -r komut; } <"$dosya"
+        if [ "$(tr '\0' ' ' <"/proc/$kimlik/cmdline" 2>/dev/null)" = "$komut " ]; then
+            kill "$kimlik"
+            for _ in $(seq 1 100); do kill -0 "$kimlik" 2>/dev/null || break; sleep 0.1; done
+        fi
+        rm -f "$dosya"
+    done
+}
 if [ "$1" = "--sifirla" ]; then
-    pkill -f "sqlSunucusu.dll|smsServisi.py|aiosmtpd -n" || true
-    sleep 1
+    durdur
     psqlPostgres "DROP DATABASE IF EXISTS uyetakip"
 fi
 psqlPostgres "SELECT 1 FROM pg_database WHERE datname='uyetakip'" | grep -q 1 || psqlPostgres "CREATE DATABASE uyetakip OWNER uyetakip"
@@ -29,6 +40,7 @@ baslat() { # port, günlük, komut...
     local port=$1 gunluk=$2; shift 2
     dinliyor "$port" && return 0
     nohup "$@" >"$gunluk" 2>&1 &
+    printf '%s\n%s\n' "$!" "$*" >"${gunluk%.log}.pid"
     for _ in $(seq 1 100); do dinliyor "$port" && return 0; sleep 0.2; done
     echo "başlamadı: $*" >&2; cat "$gunluk" >&2; return 1
 }
