@@ -72,7 +72,7 @@ namespace topluSmsServis
 
         private string smsSunucuGetir()
         {
-            SqlConnection cn;
+            SqlConnection cn = null;
             SqlDataReader cm;
             string deg = string.Empty;
 
@@ -97,9 +97,12 @@ namespace topluSmsServis
             catch (Exception Ex)
             {
                 hataKayitla.hataKabul(Ex.Message + Environment.NewLine + Ex.StackTrace.ToString(), Text, DateTime.Now.ToString());
-                // On failure, a fixed text is returned in place of an address and becomes the
-                // service Url.
-                return "Hata Oluştu";
+                // On failure, the service keeps its own default address.
+                return smsWs.Url;
+            }
+            finally
+            {
+                if (cn != null) cn.Dispose();
             }
 
         }
@@ -148,6 +151,8 @@ namespace topluSmsServis
         {
             try
             {
+                // A click on the column header has no row to read.
+                if (e.RowIndex < 0) return;
                 raporSonuctextBox.Text = "İşlem Yapılıyor..Lütfen Bekleyiniz";
                 islemNotextBox.Text = string.Empty;
                 
