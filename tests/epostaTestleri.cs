@@ -18,6 +18,7 @@ namespace uyeTakip.Tests
             alan<CheckBox>(ekran, "sslcheckBox").Checked = false;
             alan<Button>(ekran, "uygulabutton").PerformClick();
             Assert.Equal("Tamam", mesajKutusu.baslik);
+            Assert.DoesNotContain("PAROLA_YER_TUTUCU", File.ReadAllText(Path.Combine(Application.StartupPath, "Ayarlar.ini")));
             tumunuKapat();
 
             ekran = new ayarlarEposta();
@@ -25,6 +26,7 @@ namespace uyeTakip.Tests
             Assert.Equal("ornekkullanici@gmail.com", alan<TextBox>(ekran, "ePostatextBox").Text);
             Assert.Equal("Örnek Kullanıcı", alan<TextBox>(ekran, "gondericiAditextBox").Text);
             Assert.Equal("2525", alan<TextBox>(ekran, "porttextBox").Text);
+            Assert.Equal("PAROLA_YER_TUTUCU", alan<TextBox>(ekran, "parolatextBox").Text);
             Assert.False(alan<CheckBox>(ekran, "sslcheckBox").Checked);
             Assert.True(alan<CheckBox>(ekran, "gunSonuRaporucheckBox").Checked);
             tumunuKapat();

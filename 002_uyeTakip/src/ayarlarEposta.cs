@@ -4,6 +4,7 @@ using System.Net.Mail;
 using System.Text;
 using System.Windows.Forms;
 using System.Runtime.InteropServices;
+using System.Security.Cryptography;
 
 namespace uyeTakip
 {
@@ -61,8 +62,9 @@ namespace uyeTakip
         }
 
         /// <summary>
-        /// Saves every field to Ayarlar.ini next to the executable, then runs a command file from
-        /// the same folder and exits. The new settings take effect only after the restart.
+        /// Saves every field to Ayarlar.ini next to the executable, the password protected for the
+        /// current Windows user, then starts the program again and exits. The new settings take
+        /// effect only after the restart.
         /// </summary>
         private void uygulabutton_Click(object sender, EventArgs e)
         {
@@ -72,7 +74,7 @@ namespace uyeTakip
                        "Eposta Ayarlar", "ePosta", ePostatextBox.Text,
                        System.Windows.Forms.Application.StartupPath + @"\Ayarlar.ini");
                 WritePrivateProfileString(
-                       "Eposta Ayarlar", "Parola", parolatextBox.Text,
+                       "Eposta Ayarlar", "Parola", Convert.ToBase64String(ProtectedData.Protect(Encoding.UTF8.GetBytes(parolatextBox.Text), null, DataProtectionScope.CurrentUser)),
                        System.Windows.Forms.Application.StartupPath + @"\Ayarlar.ini");
                 WritePrivateProfileString(
                       "Eposta Ayarlar", "Smtp Adresi", smtptextBox.Text,
@@ -108,8 +110,7 @@ otomatikman kendini ayarlamıştır.
                 mesa.Show();
                 // Process.Start must run before Application.Exit, because nothing after Exit runs
                 // in this handler.
-                System.Diagnostics.Process.Start(Application.StartupPath + @"\mкомандный.cmd"
-               );
+                System.Diagnostics.Process.Start(Application.ExecutablePath);
                 Application.Exit();          
             }
             catch (Exception hata)
@@ -127,7 +128,7 @@ otomatikman kendini ayarlamıştır.
             try
             {
                 //Mail iletimi
-                MailMessage mesaj = new MailMessage();
+                using MailMessage mesaj = new MailMessage();
                 mesaj.IsBodyHtml = true;
                 mesaj.Priority = MailPriority.Normal;
                 // MailAddress throws a FormatException on an empty or malformed address. The catch
@@ -148,7 +149,7 @@ otomatikman kendini ayarlamıştır.
                                         </font>
                                     </body>
                                   </html>";
-                SmtpClient istemci = new SmtpClient();
+                using SmtpClient istemci = new SmtpClient();
                 // A non-numeric or empty port throws here, before any connection is made.
                 istemci.Port = Convert.ToInt32(porttextBox.Text);
                 istemci.Host = smtptextBox.Text;
@@ -192,11 +193,13 @@ otomatikman kendini ayarlamıştır.
                         "Eposta Ayarlar","ePosta",string.Empty,sb,255,
                         System.Windows.Forms.Application.StartupPath + @"\Ayarlar.ini");
                 ePostatextBox.Text = sb.ToString();
-                StringBuilder sb2 = new StringBuilder(255);
+                // The protected password is longer than the other values, so it gets a larger
+                // buffer.
+                StringBuilder sb2 = new StringBuilder(1024);
                 GetPrivateProfileString(
-                       "Eposta Ayarlar", "Parola", string.Empty, sb2, 255,
+                       "Eposta Ayarlar", "Parola", string.Empty, sb2, 1024,
                        System.Windows.Forms.Application.StartupPath + @"\Ayarlar.ini");
-                parolatextBox.Text = sb2.ToString();
+                parolatextBox.Text = Encoding.UTF8.GetString(ProtectedData.Unprotect(Convert.FromBase64String(sb2.ToString()), null, DataProtectionScope.CurrentUser));
                 StringBuilder sb3 = new StringBuilder(255);
                 GetPrivateProfileString(
                      "Eposta Ayarlar", "Smtp Adresi", string.Empty, sb3, 255,
