@@ -38,6 +38,9 @@ namespace uyeTakip.Tests
             alan<Button>(liste, "kaldirbutton").PerformClick();
             Assert.Equal(0, tablo.Rows.Count);
             Assert.Equal(0L, Convert.ToInt64(vt("SELECT COUNT(*) FROM uyeReferanslar WHERE uye_no='R1'")));
+            cevapla(DialogResult.Yes);
+            alan<Button>(liste, "kaldirbutton").PerformClick();
+            Assert.Equal("Referans Silinmedi", mesajKutusu.aciklama);
             tumunuKapat();
         }
 

@@ -112,14 +112,13 @@ namespace uyeTakip
             "UYARI", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk);
                 if (answer == DialogResult.Yes)
                 {
-                    System.Data.SqlClient.SqlConnection baglanti;
                     System.Data.SqlClient.SqlCommand komut;
-                    baglanti = new System.Data.SqlClient.SqlConnection(baglantiCumlesiGetir.baglantiStrVer());
+                    using System.Data.SqlClient.SqlConnection baglanti = new System.Data.SqlClient.SqlConnection(baglantiCumlesiGetir.baglantiStrVer());
                     string SQLsorgusu = "DELETE from referanslar where ID=@id";
                     baglanti.Open();
                     komut = new System.Data.SqlClient.SqlCommand(SQLsorgusu, baglanti);
                     komut.Parameters.AddWithValue("@id", refId);
-                    komut.ExecuteNonQuery();
+                    int silinenSayisi = komut.ExecuteNonQuery();
                     baglanti.Close();
                     baglanti.Dispose();
                     komut.Dispose();
@@ -135,7 +134,7 @@ namespace uyeTakip
 
                     mesajKutusu frm = new mesajKutusu();
                     mesajKutusu.baslik = "UYARI";
-                    mesajKutusu.aciklama = "Referans Silme Başarı İle Gerçeklşti";
+                    mesajKutusu.aciklama = silinenSayisi > 0 ? "Referans Silme Başarı İle Gerçeklşti" : "Referans Silinmedi";
                     frm.Show();
                     tumReferanslariGetir();
                 }
