@@ -37,6 +37,27 @@ namespace uyeTakip.Tests
             tumunuKapat();
         }
 
+        [Fact]
+        public void anamnezKaydedilemezseUyeTamamlandiSayilmazEkranAcikKalir()
+        {
+            vt("INSERT INTO uyeBilgileri (hastaNo, Silindi, anamnezUygulandi, anamnezYenile) VALUES ('AN2', 0, 'False', 'True')");
+            anamnezTabloKontrol.tabloKontrol("AN2");
+            anamnez ekran = acik<anamnez>();
+            vt("ALTER TABLE anamnez RENAME COLUMN digerNotlar TO digerNotlarEski");
+            try
+            {
+                alan<Button>(ekran, "kaydetbutton").PerformClick();
+            }
+            finally
+            {
+                vt("ALTER TABLE anamnez RENAME COLUMN digerNotlarEski TO digerNotlar");
+            }
+            Assert.False(ekran.IsDisposed);
+            Assert.Equal("Anamnez kaydı başarısız oldu..", alan<Label>(ekran, "durumlabel").Text);
+            Assert.Equal("false", vt("SELECT anamnezUygulandi::text FROM uyeBilgileri WHERE hastaNo='AN2'"));
+            tumunuKapat();
+        }
+
         [Theory]
         [InlineData(DialogResult.Yes, 1L)]
         [InlineData(DialogResult.No, 3L)]

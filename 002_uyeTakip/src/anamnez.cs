@@ -33,7 +33,7 @@ namespace uyeTakip
             {
                 gelenHastaNo = hastaNo;
                 SqlDataReader dr;
-                SqlConnection baglantı = new SqlConnection(baglantiCumlesiGetir.baglantiStrVer());
+                using SqlConnection baglantı = new SqlConnection(baglantiCumlesiGetir.baglantiStrVer());
                 baglantı.Open();
                 string sorgu = "Select * from anamnez where hastaNo=@hastaNo";
                 SqlCommand komut = new SqlCommand(sorgu, baglantı);
@@ -48,9 +48,8 @@ namespace uyeTakip
                     // This appends to the group box caption instead of replacing it, so every call
                     // and every matching row adds the name again.
                     groupBox1.Text += " " + dr["hastaAdSoyad"].ToString();
-                    // Convert.ToBoolean throws on a DBNull column, for example a row inserted with
-                    // only hastaNo. The catch then leaves the remaining boxes at their previous
-                    // values.
+                    // Convert.ToBoolean throws on a DBNull column. The catch then leaves the remaining
+                    // boxes at their previous values and turns saving off.
                     kalpRahatsizligicheckBox.Checked = Convert.ToBoolean(dr["kalpRahatsizligi"]);
                     alerjicheckBox.Checked = Convert.ToBoolean(dr["alerji"]);
                     astimcheckBox.Checked = Convert.ToBoolean(dr["astim"]);
@@ -72,23 +71,26 @@ namespace uyeTakip
             }
             catch (Exception ex)
             {
-                // All failures are only logged, and the form stays open with whatever was filled
-                // so far.
+                // The form stays open with whatever was filled so far, so saving is turned off to
+                // keep those boxes from overwriting the stored history.
+                kaydetbutton.Enabled = false;
                 uyeTakip.Classlar.hataKayitla.hataKabul(ex.Message + Environment.NewLine + ex.StackTrace.ToString(), this.Text, DateTime.Now.ToString());
             }
         }
 
         /// <summary>
-        /// The save runs before the completeness flag is set. anamnezKaydet catches its own errors,
-        /// so the flag is set and the form closes even when the save failed.
+        /// The save runs before the completeness flag is set. When the save fails, the flag is not
+        /// set and the form stays open with the failure text.
         /// </summary>
         private void kaydetbutton_Click(object sender, EventArgs e)
         {
             try
             {
-                anamnezKaydet();
-                anamnezTemizlikKontrol();
-                this.Close();
+                if (anamnezKaydet())
+                {
+                    anamnezTemizlikKontrol();
+                    this.Close();
+                }
             }
             catch (Exception ex)
             {
@@ -104,7 +106,7 @@ namespace uyeTakip
         {
             try
             {
-                SqlConnection sqlConnection1 = new SqlConnection(baglantiCumlesiGetir.baglantiStrVer());
+                using SqlConnection sqlConnection1 = new SqlConnection(baglantiCumlesiGetir.baglantiStrVer());
                 sqlConnection1.Open();
                 SqlCommand cmd;
                 SqlDataReader dr;
@@ -157,16 +159,17 @@ namespace uyeTakip
 
         /// <summary>
         /// Writes every checkbox and the notes to the existing anamnez row. It inserts nothing, so
-        /// if the row is missing, zero rows change and the "saved" text is still shown.
+        /// if the row is missing, zero rows change and the "saved" text is still shown. Returns false
+        /// when the update failed.
         /// </summary>
-        private void anamnezKaydet()
+        private bool anamnezKaydet()
         {
             try
             {
                 durumlabel.Text = string.Empty;
 
 
-                SqlConnection sqlConnection1 = new SqlConnection(baglantiCumlesiGetir.baglantiStrVer());
+                using SqlConnection sqlConnection1 = new SqlConnection(baglantiCumlesiGetir.baglantiStrVer());
                 string sorgu = "update anamnez set kalpRahatsizligi=@kalp,alerji=@alerji,astim=@astim,kanser=@kanser,diyabet=@diyabet,bobrekYetmezligi=@bobrek,tansiyon=@tansiyon,guatr=@guatr,sarilik=@sarilik,sara=@sara,romatizma=@romatizma,amaliyat=@amaliyat,bulasiciHastalik=@hastalik,tuberkuloz=@tuberkuloz,digerNotlar=@notlar where hastaNo=@hastaNo";
                 sqlConnection1.Open();
                 SqlCommand cmd = new SqlCommand(sorgu, sqlConnection1);
@@ -211,11 +214,13 @@ namespace uyeTakip
                 cmd.ExecuteNonQuery();
                 sqlConnection1.Close();
                 durumlabel.Text = "Anamnez kaydedildi..";
+                return true;
             }
             catch (Exception ex)
             {
                 durumlabel.Text = "Anamnez kaydı başarısız oldu..";
                 uyeTakip.Classlar.hataKayitla.hataKabul(ex.Message + Environment.NewLine + ex.StackTrace.ToString(), this.Text, DateTime.Now.ToString());
+                return false;
             }
         }
 
