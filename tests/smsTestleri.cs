@@ -52,6 +52,27 @@ namespace uyeTakip.Tests
         }
 
         [Fact]
+        public void servisUlasilamazsaHataGosterilirGonderTekrarDenenebilir()
+        {
+            vt("UPDATE ayarlar SET eskiSunucu='http://127.0.0.1:9/'");
+            try
+            {
+                tekSms.secilenHastaTel = "5551112233";
+                tekSms ekran = new tekSms();
+                ekran.Show();
+                alan<TextBox>(ekran, "smsMesajtextBox").Text = "Ulaşmaz";
+                alan<Button>(ekran, "gonderbutton").PerformClick();
+                Assert.Equal("Hata", mesajKutusu.baslik);
+                Assert.True(alan<Button>(ekran, "gonderbutton").Enabled);
+            }
+            finally
+            {
+                vt("UPDATE ayarlar SET eskiSunucu='http://127.0.0.1:8085/'");
+                tumunuKapat();
+            }
+        }
+
+        [Fact]
         public void anaEkrandanSmsSonuclariSonGununSatirlariniVeTiklananGununRaporunuGosterir()
         {
             string smsId = new topluSmsServis.topluSmsWs.LorrarioSmsWebService().TekSmsiBirdenCokNumarayaGonder("1001", "uyetakip", "uyetakip", "UYETAKIP", "5554443322", "Toplu", "", "", "F");

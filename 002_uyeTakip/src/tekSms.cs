@@ -54,7 +54,7 @@ namespace uyeTakip
         {
             try
             {
-                SqlConnection conn = new SqlConnection(baglantiCumlesiGetir.baglantiStrVer());
+                using SqlConnection conn = new SqlConnection(baglantiCumlesiGetir.baglantiStrVer());
 
                 conn.Open();
                 string sqlStr = "select eskiSunucu from ayarlar";
@@ -86,7 +86,7 @@ namespace uyeTakip
         {
             try
             {
-                SqlConnection conn = new SqlConnection(baglantiCumlesiGetir.baglantiStrVer());
+                using SqlConnection conn = new SqlConnection(baglantiCumlesiGetir.baglantiStrVer());
                 conn.Open();
                 string sqlStr = "select * from TABLEsmsServisi";
                 SqlDataAdapter da = new SqlDataAdapter(sqlStr, conn);
@@ -117,7 +117,7 @@ namespace uyeTakip
         {
             try
             {
-                SqlConnection conn = new SqlConnection(baglantiCumlesiGetir.baglantiStrVer());
+                using SqlConnection conn = new SqlConnection(baglantiCumlesiGetir.baglantiStrVer());
                 conn.Open();
                 string sqlStr = "select * from TABLEsmsServisi where smsServisId=@smsServisId";
                 SqlCommand cmd = new SqlCommand(sqlStr, conn);
@@ -149,9 +149,9 @@ namespace uyeTakip
                 // "I" counts once. For example, "ağaç" has 4 characters and 2 of them are Turkish
                 // letters, so the label shows 6.
                 int turkceHarfSayisi = yazi.Split('ı').Length - 1 + yazi.Split('Ğ').Length - 1 + yazi.Split('ğ').Length - 1 + yazi.Split('Ü').Length - 1 + yazi.Split('ü').Length - 1 + yazi.Split('Ş').Length - 1 + yazi.Split('ş').Length - 1 + yazi.Split('İ').Length - 1 + yazi.Split('Ö').Length - 1 + yazi.Split('ö').Length - 1 + yazi.Split('Ç').Length - 1 + yazi.Split('ç').Length - 1; //Türkçe karakterlerin sayısı bulunur.
-                // The part count is total / 160 + 1 using integer division. A total of 159 shows 1
-                // SMS, 160 shows 2 SMS and 320 shows 3 SMS.
-                toplamKarakterlabel.Text = (smsMesajtextBox.Text.Length + turkceHarfSayisi).ToString() + " karakter, " + ((smsMesajtextBox.Text.Length + turkceHarfSayisi) / 160 + 1) + " SMS.";
+                // The part count is the total divided by 160, rounded up. A total of 160 shows 1
+                // SMS, 161 shows 2 SMS and an empty message 0 SMS.
+                toplamKarakterlabel.Text = (smsMesajtextBox.Text.Length + turkceHarfSayisi).ToString() + " karakter, " + ((smsMesajtextBox.Text.Length + turkceHarfSayisi + 159) / 160) + " SMS.";
             }
             catch (Exception hata)
             {
@@ -166,18 +166,18 @@ namespace uyeTakip
                 // The date and time controls are only enabled while this box is checked. The send
                 // path depends only on the checkbox state, not on whether the controls hold a
                 // value.
+                bool gonderildi;
                 if (!ileriTarihteGondercheckBox.Checked)
                 {
-                    smsGonderHemen();
+                    gonderildi = smsGonderHemen();
                 }
                 else
                 {
-                    smsGonderSonra();
+                    gonderildi = smsGonderSonra();
                 }
-                // Both send methods catch their own exceptions, so the button is disabled after
-                // one click even when the send failed. The label changes to "Kapat" only on
-                // success, yet the button stays disabled either way.
-                gonderbutton.Enabled = false;
+                // Both send methods catch their own exceptions and show the failure. The button
+                // is disabled only after a successful send, so a failed one can be retried.
+                gonderbutton.Enabled = !gonderildi;
             }
             catch (Exception hata)
             {
@@ -185,7 +185,7 @@ namespace uyeTakip
             }
         }
 
-        private void smsGonderSonra()
+        private bool smsGonderSonra()
         {
             try
             {
@@ -220,20 +220,26 @@ namespace uyeTakip
                 string sonuc = smsWs.TekSmsiBirdenCokNumarayaGonder(SERmusteriNo, SERkulAdi, SERparola, SERbaslik, secilenHastaTel, mesaj, smsTarihdateTimePicker.Value.ToString("yyy-MM-dd") + ' ' + smsSaatmaskedTextBox.Text + ":00", string.Empty, destekTur, string.Empty);
                 mesajKutusu mesaj_ = new mesajKutusu();
                 mesajKutusu.baslik = "Mesaj Gönderildi";
-                mesajKutusu.aciklama = "Sonuç: " + sonuc.Replace("0", "SMS ID Degeri");
+                mesajKutusu.aciklama = "Sonuç: SMS ID Degeri " + sonuc;
                 mesaj_.Show();
 
                 gonderbutton.ForeColor = Color.SteelBlue;
                 gonderbutton.Text = "Kapat";
+                return true;
 
             }
             catch (Exception hata)
             {
+                mesajKutusu hataKutusu = new mesajKutusu();
+                mesajKutusu.baslik = "Hata";
+                mesajKutusu.aciklama = "Mesaj gönderilemedi: " + hata.Message;
+                hataKutusu.Show();
                 Classlar.hataKayitla.hataKabul(hata.Message + Environment.NewLine + hata.StackTrace.ToString(), this.Text, System.DateTime.Now.ToString());
+                return false;
             }
         }
 
-        private void smsGonderHemen()
+        private bool smsGonderHemen()
         {
             try
             {
@@ -268,16 +274,22 @@ namespace uyeTakip
 
                 mesajKutusu mesaj_ = new mesajKutusu();
                 mesajKutusu.baslik = "Mesaj Gönderildi";
-                mesajKutusu.aciklama = "Sonuç: " + sonuc.Replace("0", "SMS ID Degeri");
+                mesajKutusu.aciklama = "Sonuç: SMS ID Degeri " + sonuc;
                 mesaj_.Show();
                
                 gonderbutton.ForeColor = Color.SteelBlue;
                 gonderbutton.Text = "Kapat";
+                return true;
 
             }
             catch (Exception hata)
             {
+              mesajKutusu hataKutusu = new mesajKutusu();
+              mesajKutusu.baslik = "Hata";
+              mesajKutusu.aciklama = "Mesaj gönderilemedi: " + hata.Message;
+              hataKutusu.Show();
               Classlar.hataKayitla.hataKabul(hata.Message + Environment.NewLine + hata.StackTrace.ToString(), this.Text, System.DateTime.Now.ToString());
+              return false;
             }
         }
 
@@ -289,7 +301,7 @@ namespace uyeTakip
         {
             try
             {
-                SqlConnection conn = new SqlConnection(baglantiCumlesiGetir.baglantiStrVer());
+                using SqlConnection conn = new SqlConnection(baglantiCumlesiGetir.baglantiStrVer());
                 string sqlStr = "insert into sonSmsGonderimRaporlari"
                                                 + "(smsRaporSonuc,smsRaporTarih,smsRaporSaat,smsRaporKullanici)"
                                                 + " values (@raporSonuc,@tarih,@saat,@kullanici)";
