@@ -81,7 +81,7 @@ namespace uyeTakip
         private Form smsRaporuHazirla()
         {
             topluSmsServis.topluSmsRapor rapor = new topluSmsServis.topluSmsRapor();
-            SqlConnection baglanti = new SqlConnection(baglantiCumlesiGetir.baglantiStrVer());
+            using SqlConnection baglanti = new SqlConnection(baglantiCumlesiGetir.baglantiStrVer());
             baglanti.Open();
             SqlDataReader oku = new SqlCommand("select * from TABLEsmsServisi", baglanti).ExecuteReader();
             if (oku.Read())

@@ -21,7 +21,7 @@ namespace uyeTakip
         {
             try
             {
-                SqlConnection sqlConnection1 = new SqlConnection(baglantiCumlesiGetir.baglantiStrVer());
+                using SqlConnection sqlConnection1 = new SqlConnection(baglantiCumlesiGetir.baglantiStrVer());
                 sqlConnection1.Open();
                 SqlCommand cmd;
                 SqlDataReader dr;

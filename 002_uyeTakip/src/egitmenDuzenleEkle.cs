@@ -58,7 +58,7 @@ namespace uyeTakip
                 for (int i = 1; i < 50; i++)
                 {
 
-                    SqlConnection baglanti = new SqlConnection(baglantiCumlesiGetir.baglantiStrVer());
+                    using SqlConnection baglanti = new SqlConnection(baglantiCumlesiGetir.baglantiStrVer());
                     baglanti.Open();
 
                     string strSql = "Select * from EGITMENLER where RANDEVUSIRA= " + i + "";
@@ -98,7 +98,7 @@ namespace uyeTakip
         {
             try
             {
-                SqlConnection baglanti = new SqlConnection(baglantiCumlesiGetir.baglantiStrVer());
+                using SqlConnection baglanti = new SqlConnection(baglantiCumlesiGetir.baglantiStrVer());
 
                 baglanti.Open();
 
@@ -155,7 +155,7 @@ namespace uyeTakip
         {
             try
             {
-                SqlConnection baglanti = new SqlConnection(baglantiCumlesiGetir.baglantiStrVer());
+                using SqlConnection baglanti = new SqlConnection(baglantiCumlesiGetir.baglantiStrVer());
 
                 string strSql = "UPDATE EGITMENLER SET ADI=@ADI,SOYADI=@SOYADI,TELEFON=@TELEFON,ADRES=@ADRES,GUNCELLEMETARIHI=@GUNCELLEMETARIHI,RENK=@RENK,RANDEVUSIRA=@RANDEVUSIRA,DURUM=@DURUM WHERE EGITMENID=" + doktorId + "";
 
@@ -220,7 +220,7 @@ namespace uyeTakip
             try
             {
 
-                SqlConnection baglanti = new SqlConnection(baglantiCumlesiGetir.baglantiStrVer());
+                using SqlConnection baglanti = new SqlConnection(baglantiCumlesiGetir.baglantiStrVer());
 
                 string strSql = "INSERT INTO EGITMENLER(ADI,SOYADI,TELEFON,ADRES,EKLENMETARIHI,GUNCELLEMETARIHI,RENK,RANDEVUSIRA,DURUM) VALUES (@ADI,@SOYADI,@TELEFON,@ADRES,@EKLENMETARIHI,@GUNCELLEMETARIHI,@RENK,@RANDEVUSIRA,@DURUM)";
 
@@ -332,7 +332,7 @@ namespace uyeTakip
         {
             try
             {
-                SqlConnection baglanti = new SqlConnection(baglantiCumlesiGetir.baglantiStrVer());
+                using SqlConnection baglanti = new SqlConnection(baglantiCumlesiGetir.baglantiStrVer());
                 baglanti.Open();
               
                 // Rows with the trainer's own id are left out, so keeping a trainer's current slot

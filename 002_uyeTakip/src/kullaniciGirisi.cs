@@ -34,7 +34,7 @@ namespace uyeTakip
         {
             try
             {
-                SqlConnection baglanti = new SqlConnection(baglantiCumlesiGetir.baglantiStrVer());
+                using SqlConnection baglanti = new SqlConnection(baglantiCumlesiGetir.baglantiStrVer());
                 baglanti.Open();
                 SqlCommand komut = new SqlCommand("SELECT COUNT(*) FROM KULLANICILAR WHERE KULLANICIADI=@kullaniciAdi AND SIFRE=@sifre", baglanti);
                 komut.Parameters.AddWithValue("@kullaniciAdi", kullaniciAditextBox.Text);

@@ -22,7 +22,7 @@ namespace uyeTakip
                 DialogResult sonuc = MessageBox.Show("Girilen tarih aralığındaki randevular silinecektir. Emin misiniz?", "Randevu Temizleme", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk);
                 if (sonuc == DialogResult.Yes)
                 {
-                    SqlConnection baglan = new SqlConnection(baglantiCumlesiGetir.baglantiStrVer());
+                    using SqlConnection baglan = new SqlConnection(baglantiCumlesiGetir.baglantiStrVer());
                     string sqlcumlesi = "DELETE FROM RANDEVU WHERE RandevuTarihi >=@baslangic AND RandevuTarihi <=@bitis";
 
 

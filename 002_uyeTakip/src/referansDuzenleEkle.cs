@@ -35,7 +35,7 @@ namespace uyeTakip
                 kaydetGuncellebutton.Text = kayıtGuncelle == 0 ? "Kaydet" : "Güncelle";
                 if (kayıtGuncelle == 1)
                 {
-                    SqlConnection baglanti = new SqlConnection(baglantiCumlesiGetir.baglantiStrVer());
+                    using SqlConnection baglanti = new SqlConnection(baglantiCumlesiGetir.baglantiStrVer());
                     baglanti.Open();
                     SqlCommand komut = new SqlCommand("SELECT REFERANS FROM referanslar WHERE ID=@id", baglanti);
                     komut.Parameters.AddWithValue("@id", referanslar.refId);
@@ -53,7 +53,7 @@ namespace uyeTakip
         {
             try
             {
-                SqlConnection baglanti = new SqlConnection(baglantiCumlesiGetir.baglantiStrVer());
+                using SqlConnection baglanti = new SqlConnection(baglantiCumlesiGetir.baglantiStrVer());
                 baglanti.Open();
                 SqlCommand komut = new SqlCommand(kayıtGuncelle == 0
                     ? "INSERT INTO referanslar (REFERANSNO, REFERANS) VALUES ((SELECT ISNULL(MAX(REFERANSNO), 0) + 1 FROM referanslar), @referans)"

@@ -57,7 +57,7 @@ namespace uyeTakip
         {
             try
             {
-                SqlConnection baglanti = new SqlConnection(baglantiCumlesiGetir.baglantiStrVer());
+                using SqlConnection baglanti = new SqlConnection(baglantiCumlesiGetir.baglantiStrVer());
                 baglanti.Open();
                 // Loads users whose upline list, split on '+', contains 1, plus user 1 itself; an
                 // empty or null upline counts as "1". Ordered by ID so index 0 is user 1 when

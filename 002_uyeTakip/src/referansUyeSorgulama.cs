@@ -40,7 +40,7 @@ namespace uyeTakip
         {
             try
             {
-                SqlConnection baglanti = new SqlConnection(baglantiCumlesiGetir.baglantiStrVer());
+                using SqlConnection baglanti = new SqlConnection(baglantiCumlesiGetir.baglantiStrVer());
                 baglanti.Open();
                 // Same referrer list as the balance dialog: users whose '+'-separated upline
                 // contains 1, plus user 1, with an empty upline treated as "1".

@@ -22,7 +22,7 @@ namespace uyeTakip.raporlar
         {
             try
             {
-                SqlConnection conn = new SqlConnection(baglantiCumlesiGetir.baglantiStrVer());
+                using SqlConnection conn = new SqlConnection(baglantiCumlesiGetir.baglantiStrVer());
 
                 conn.Open();
 
@@ -56,7 +56,11 @@ namespace uyeTakip.raporlar
             }
             catch (Exception ex)
             {
-                // Errors are only logged, so on failure the viewer stays empty.
+                // On failure the viewer stays empty, and the user is told why.
+                mesajKutusu hataKutusu = new mesajKutusu();
+                mesajKutusu.baslik = "Hata";
+                mesajKutusu.aciklama = "Rapor hazırlanamadı: " + ex.Message;
+                hataKutusu.Show();
                 hataKayitla.hataKabul(ex.Message + Environment.NewLine + ex.StackTrace.ToString(), this.Text, DateTime.Now.ToString());
             }
         

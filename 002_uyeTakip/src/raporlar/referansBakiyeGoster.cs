@@ -22,7 +22,7 @@ namespace uyeTakip.raporlar
         {
             try
             {
-                SqlConnection conn = new SqlConnection(baglantiCumlesiGetir.baglantiStrVer());
+                using SqlConnection conn = new SqlConnection(baglantiCumlesiGetir.baglantiStrVer());
 
                 conn.Open();
 
@@ -85,13 +85,17 @@ namespace uyeTakip.raporlar
 
                 rapor.SetDataSource(veri);
                 // The detail data goes to the first subreport. A layout without a subreport throws
-                // here, and the error is only logged.
+                // here, and the error is shown and logged.
                 rapor.Subreports[0].SetDataSource(veri2);
                 raporCrystalReportViewer.ReportSource = rapor;
                 conn.Close();
             }
             catch (Exception ex)
             {
+                mesajKutusu hataKutusu = new mesajKutusu();
+                mesajKutusu.baslik = "Hata";
+                mesajKutusu.aciklama = "Rapor hazırlanamadı: " + ex.Message;
+                hataKutusu.Show();
                 hataKayitla.hataKabul(ex.Message + Environment.NewLine + ex.StackTrace.ToString(), this.Text, DateTime.Now.ToString());
             }
 

@@ -15,7 +15,7 @@ namespace uyeTakip.raporlar
 
         private void InitializeComponent()
         {
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(referansBakiyeGoster));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(referansUyeGoster));
             this.raporCrystalReportViewer = new CrystalDecisions.Windows.Forms.CrystalReportViewer();
             this.SuspendLayout();
             this.raporCrystalReportViewer.ActiveViewIndex = -1;

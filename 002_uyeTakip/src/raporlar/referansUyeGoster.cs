@@ -22,7 +22,7 @@ namespace uyeTakip.raporlar
         {
             try
             {
-                SqlConnection conn = new SqlConnection(baglantiCumlesiGetir.baglantiStrVer());
+                using SqlConnection conn = new SqlConnection(baglantiCumlesiGetir.baglantiStrVer());
 
                 conn.Open();
 
@@ -47,6 +47,10 @@ namespace uyeTakip.raporlar
             }
             catch (Exception ex)
             {
+                mesajKutusu hataKutusu = new mesajKutusu();
+                mesajKutusu.baslik = "Hata";
+                mesajKutusu.aciklama = "Rapor hazırlanamadı: " + ex.Message;
+                hataKutusu.Show();
                 hataKayitla.hataKabul(ex.Message + Environment.NewLine + ex.StackTrace.ToString(), this.Text, DateTime.Now.ToString());
             }
         
