@@ -55,7 +55,7 @@ namespace uyeTakip.Tests
             liste.duzenlebutton.PerformClick();
             egitmenDuzenleEkle duzenle = acik<egitmenDuzenleEkle>();
             Assert.Equal("Eğitmeni Güncelle", duzenle.Text);
-            Assert.Equal("Kara", alan<TextBox>(duzenle, "doktorSoyaditextBox").Text);
+            Assert.Equal("Kara", alan<TextBox>(duzenle, "egitmenSoyaditextBox").Text);
             Assert.Equal("#FF8000", System.Drawing.ColorTranslator.ToHtml(alan<Label>(duzenle, "secilenRenklabel").BackColor));
             tumunuKapat();
         }

@@ -33,9 +33,9 @@ namespace uyeTakip
             this.durumcheckBox = new System.Windows.Forms.CheckBox();
             this.label6 = new System.Windows.Forms.Label();
             this.label5 = new System.Windows.Forms.Label();
-            this.doktorSoyaditextBox = new System.Windows.Forms.TextBox();
+            this.egitmenSoyaditextBox = new System.Windows.Forms.TextBox();
             this.label2 = new System.Windows.Forms.Label();
-            this.doktorAditextBox = new System.Windows.Forms.TextBox();
+            this.egitmenAditextBox = new System.Windows.Forms.TextBox();
             this.label1 = new System.Windows.Forms.Label();
             this.renkcolorDialog = new System.Windows.Forms.ColorDialog();
             this.cikisbutton = new System.Windows.Forms.Button();
@@ -61,9 +61,9 @@ namespace uyeTakip
             this.groupBox1.Controls.Add(this.durumcheckBox);
             this.groupBox1.Controls.Add(this.label6);
             this.groupBox1.Controls.Add(this.label5);
-            this.groupBox1.Controls.Add(this.doktorSoyaditextBox);
+            this.groupBox1.Controls.Add(this.egitmenSoyaditextBox);
             this.groupBox1.Controls.Add(this.label2);
-            this.groupBox1.Controls.Add(this.doktorAditextBox);
+            this.groupBox1.Controls.Add(this.egitmenAditextBox);
             this.groupBox1.Controls.Add(this.label1);
             this.groupBox1.Location = new System.Drawing.Point(12, 12);
             this.groupBox1.Name = StringTable.r(-1044035151);
@@ -273,12 +273,12 @@ namespace uyeTakip
             this.label5.TabIndex = 8;
             this.label5.Text = StringTable.r(-1044046398);
             // 
-            // doktorSoyaditextBox
+            // egitmenSoyaditextBox
             // 
-            this.doktorSoyaditextBox.Location = new System.Drawing.Point(137, 63);
-            this.doktorSoyaditextBox.Name = StringTable.r(-1044046555);
-            this.doktorSoyaditextBox.Size = new System.Drawing.Size(290, 20);
-            this.doktorSoyaditextBox.TabIndex = 3;
+            this.egitmenSoyaditextBox.Location = new System.Drawing.Point(137, 63);
+            this.egitmenSoyaditextBox.Name = StringTable.r(-1044046555);
+            this.egitmenSoyaditextBox.Size = new System.Drawing.Size(290, 20);
+            this.egitmenSoyaditextBox.TabIndex = 3;
             // 
             // label2
             // 
@@ -289,12 +289,12 @@ namespace uyeTakip
             this.label2.TabIndex = 2;
             this.label2.Text = StringTable.r(-1044046589);
             // 
-            // doktorAditextBox
+            // egitmenAditextBox
             // 
-            this.doktorAditextBox.Location = new System.Drawing.Point(137, 33);
-            this.doktorAditextBox.Name = StringTable.r(-1044046496);
-            this.doktorAditextBox.Size = new System.Drawing.Size(290, 20);
-            this.doktorAditextBox.TabIndex = 1;
+            this.egitmenAditextBox.Location = new System.Drawing.Point(137, 33);
+            this.egitmenAditextBox.Name = StringTable.r(-1044046496);
+            this.egitmenAditextBox.Size = new System.Drawing.Size(290, 20);
+            this.egitmenAditextBox.TabIndex = 1;
             // 
             // label1
             // 
@@ -336,7 +336,7 @@ namespace uyeTakip
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = StringTable.r(-1044046189);
             this.TopMost = true;
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.doktorDuzenleEkle_FormClosed);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.egitmenDuzenleEkle_FormClosed);
             this.Load += new System.EventHandler(this.egitmenDuzenleEkle_Load);
             this.groupBox1.ResumeLayout(false);
             this.groupBox1.PerformLayout();
@@ -348,9 +348,9 @@ namespace uyeTakip
         private System.Windows.Forms.CheckBox durumcheckBox;
         private System.Windows.Forms.Label label6;
         private System.Windows.Forms.Label label5;
-        private System.Windows.Forms.TextBox doktorSoyaditextBox;
+        private System.Windows.Forms.TextBox egitmenSoyaditextBox;
         private System.Windows.Forms.Label label2;
-        private System.Windows.Forms.TextBox doktorAditextBox;
+        private System.Windows.Forms.TextBox egitmenAditextBox;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.Button kaydetGuncellebutton;
         private System.Windows.Forms.TextBox adrestextBox;

@@ -94,7 +94,7 @@ namespace uyeTakip
         /// Fills the form from one trainer row. If several rows match, the last one wins. If none
         /// match, the fields keep their defaults.
         /// </summary>
-        private void egitmenGetir(int doktorId)
+        private void egitmenGetir(int egitmenId)
         {
             try
             {
@@ -102,14 +102,14 @@ namespace uyeTakip
 
                 baglanti.Open();
 
-                string strSql = "Select * from EGITMENLER where EGITMENID=" + doktorId + "";
+                string strSql = "Select * from EGITMENLER where EGITMENID=" + egitmenId + "";
                 SqlCommand komut = new SqlCommand(strSql, baglanti);
                 SqlDataReader oku = komut.ExecuteReader();
 
                 while (oku.Read())
                 {
-                    doktorAditextBox.Text = oku["ADI"].ToString();
-                    doktorSoyaditextBox.Text = oku["SOYADI"].ToString();
+                    egitmenAditextBox.Text = oku["ADI"].ToString();
+                    egitmenSoyaditextBox.Text = oku["SOYADI"].ToString();
                     telefonBox.Text = oku["TELEFON"].ToString();
                     adrestextBox.Text = oku["ADRES"].ToString();
                     kayitTarihidateTimePicker.Value = Convert.ToDateTime(oku["EKLENMETARIHI"].ToString());
@@ -136,11 +136,11 @@ namespace uyeTakip
             {
                 if (kayıtGuncelle == 0)
                 {
-                    yeniDoktorEkle();
+                    yeniEgitmenEkle();
                 }
                 else if (kayıtGuncelle == 1)
                 {
-                    doktorGuncelle(egitmenler.secilenEgitmenId);
+                    egitmenGuncelle(egitmenler.secilenEgitmenId);
                 }
 
             }
@@ -151,22 +151,22 @@ namespace uyeTakip
 
         }
 
-        private void doktorGuncelle(int doktorId)
+        private void egitmenGuncelle(int egitmenId)
         {
             try
             {
                 using SqlConnection baglanti = new SqlConnection(baglantiCumlesiGetir.baglantiStrVer());
 
-                string strSql = "UPDATE EGITMENLER SET ADI=@ADI,SOYADI=@SOYADI,TELEFON=@TELEFON,ADRES=@ADRES,GUNCELLEMETARIHI=@GUNCELLEMETARIHI,RENK=@RENK,RANDEVUSIRA=@RANDEVUSIRA,DURUM=@DURUM WHERE EGITMENID=" + doktorId + "";
+                string strSql = "UPDATE EGITMENLER SET ADI=@ADI,SOYADI=@SOYADI,TELEFON=@TELEFON,ADRES=@ADRES,GUNCELLEMETARIHI=@GUNCELLEMETARIHI,RENK=@RENK,RANDEVUSIRA=@RANDEVUSIRA,DURUM=@DURUM WHERE EGITMENID=" + egitmenId + "";
 
                 baglanti.Open();
 
                 SqlCommand komut = new SqlCommand(strSql, baglanti);
                 komut.Parameters.Add("@ADI", SqlDbType.NVarChar, 50);
-                komut.Parameters["@ADI"].Value = doktorAditextBox.Text;
+                komut.Parameters["@ADI"].Value = egitmenAditextBox.Text;
 
                 komut.Parameters.Add("@SOYADI", SqlDbType.NVarChar, 50);
-                komut.Parameters["@SOYADI"].Value = doktorSoyaditextBox.Text;
+                komut.Parameters["@SOYADI"].Value = egitmenSoyaditextBox.Text;
 
                 komut.Parameters.Add("@TELEFON", SqlDbType.NVarChar, 15);
                 komut.Parameters["@TELEFON"].Value = telefonBox.Text;
@@ -215,7 +215,7 @@ namespace uyeTakip
             }
         }
 
-        private void yeniDoktorEkle()
+        private void yeniEgitmenEkle()
         {
             try
             {
@@ -228,10 +228,10 @@ namespace uyeTakip
 
                 SqlCommand komut = new SqlCommand(strSql, baglanti);
                 komut.Parameters.Add("@ADI", SqlDbType.NVarChar, 50);
-                komut.Parameters["@ADI"].Value = doktorAditextBox.Text;
+                komut.Parameters["@ADI"].Value = egitmenAditextBox.Text;
 
                 komut.Parameters.Add("@SOYADI", SqlDbType.NVarChar, 50);
-                komut.Parameters["@SOYADI"].Value = doktorSoyaditextBox.Text;
+                komut.Parameters["@SOYADI"].Value = egitmenSoyaditextBox.Text;
 
                 komut.Parameters.Add("@TELEFON", SqlDbType.NVarChar, 15);
                 komut.Parameters["@TELEFON"].Value = telefonBox.Text;
@@ -263,7 +263,7 @@ namespace uyeTakip
                 komut.ExecuteNonQuery();
                 baglanti.Close();
 
-                // This refresh follows the same rule as in doktorGuncelle: it runs only if the
+                // This refresh follows the same rule as in egitmenGuncelle: it runs only if the
                 // list form is open, and it happens before the dialog closes.
                 if (Application.OpenForms["egitmenler"] != null)
                 {
@@ -320,7 +320,7 @@ namespace uyeTakip
             {
               // Saving stays disabled while the chosen slot belongs to another trainer. It is
               // enabled again as soon as a free slot is picked.
-              kaydetGuncellebutton.Enabled = randevuDoktorSiraKontrol();
+              kaydetGuncellebutton.Enabled = randevuEgitmenSiraKontrol();
             }
             catch (Exception hata)
             {
@@ -328,7 +328,7 @@ namespace uyeTakip
             }
         }
 
-        private bool randevuDoktorSiraKontrol()
+        private bool randevuEgitmenSiraKontrol()
         {
             try
             {
@@ -368,7 +368,7 @@ namespace uyeTakip
          
         }
 
-        private void doktorDuzenleEkle_FormClosed(object sender, FormClosedEventArgs e)
+        private void egitmenDuzenleEkle_FormClosed(object sender, FormClosedEventArgs e)
         {
             try
             {
