@@ -22,7 +22,7 @@ namespace uyeTakip.Tests
             DataGridViewRow satir = tablo.Rows.Cast<DataGridViewRow>().Single(r => r.Cells[2].Value.ToString() == "Doktor Ahmet");
             vt("INSERT INTO uyeReferanslar (uye_no, referans) VALUES ('R1', @p0)", satir.Cells[0].Value);
 
-            cagir(liste, "doktorlarDataGridView_CellClick", tablo, new DataGridViewCellEventArgs(2, satir.Index));
+            cagir(liste, "referanslarDataGridView_CellClick", tablo, new DataGridViewCellEventArgs(2, satir.Index));
             alan<Button>(liste, "duzenlebutton").PerformClick();
             duzenle = acik<referansDuzenleEkle>();
             Assert.Equal("Doktor Ahmet", duzenle.referanstextBox.Text);

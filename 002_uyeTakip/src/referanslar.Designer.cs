@@ -48,7 +48,7 @@ namespace uyeTakip
             this.referansAratextBox.Name = "referansAratextBox";
             this.referansAratextBox.Size = new System.Drawing.Size(322, 20);
             this.referansAratextBox.TabIndex = 42;
-            this.referansAratextBox.TextChanged += new System.EventHandler(this.hizmetAratextBox_TextChanged);
+            this.referansAratextBox.TextChanged += new System.EventHandler(this.referansAratextBox_TextChanged);
             // 
             // label1
             // 
@@ -86,7 +86,7 @@ namespace uyeTakip
             this.referanslarDataGridView.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.referanslarDataGridView.Size = new System.Drawing.Size(397, 415);
             this.referanslarDataGridView.TabIndex = 40;
-            this.referanslarDataGridView.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.doktorlarDataGridView_CellClick);
+            this.referanslarDataGridView.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.referanslarDataGridView_CellClick);
             // 
             // yeniEklebutton
             // 

@@ -152,7 +152,7 @@ namespace uyeTakip
             }
         }
 
-        private void hizmetAratextBox_TextChanged(object sender, EventArgs e)
+        private void referansAratextBox_TextChanged(object sender, EventArgs e)
         {
             try
             {
@@ -164,7 +164,7 @@ namespace uyeTakip
             }
         }
 
-        private void doktorlarDataGridView_CellClick(object sender, DataGridViewCellEventArgs e)
+        private void referanslarDataGridView_CellClick(object sender, DataGridViewCellEventArgs e)
         {
             try
             {
