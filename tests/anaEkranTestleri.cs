@@ -43,7 +43,7 @@ namespace uyeTakip.Tests
             Assert.Equal(1L, Convert.ToInt64(vt("SELECT COUNT(*) FROM anamnez WHERE hastaNo='AE1'")));
 
             ekran.smsbutton.PerformClick();
-            Assert.Equal("5557776655", alan<Label>(acik<tekSms>(), "gonderilecekNumaralabe").Text);
+            Assert.Equal("5557776655", alan<Label>(acik<tekSms>(), "gonderilecekNumaralabel").Text);
 
             ekran.tedaviNotubutton.PerformClick();
             var rapor = (CrystalDecisions.CrystalReports.Engine.ReportDocument)acik<tedaviNotuGoster>().crystalReportViewer1.ReportSource;

@@ -24,7 +24,7 @@ namespace uyeTakip
             this.temizlebutton = new System.Windows.Forms.Button();
             this.iptalbutton = new System.Windows.Forms.Button();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
-            this.silinecekTalolarlabel = new System.Windows.Forms.Label();
+            this.silinecekTablolarlabel = new System.Windows.Forms.Label();
             this.groupBox1.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -94,7 +94,7 @@ namespace uyeTakip
             // 
             // groupBox1
             // 
-            this.groupBox1.Controls.Add(this.silinecekTalolarlabel);
+            this.groupBox1.Controls.Add(this.silinecekTablolarlabel);
             this.groupBox1.Controls.Add(this.label1);
             this.groupBox1.Controls.Add(this.bitisdateTimePicker);
             this.groupBox1.Controls.Add(this.label2);
@@ -107,14 +107,14 @@ namespace uyeTakip
             this.groupBox1.TabStop = false;
             this.groupBox1.Text = "";
             // 
-            // silinecekTalolarlabel
+            // silinecekTablolarlabel
             // 
-            this.silinecekTalolarlabel.AutoSize = true;
-            this.silinecekTalolarlabel.Location = new System.Drawing.Point(43, 110);
-            this.silinecekTalolarlabel.Name = "silinecekTalolarlabel";
-            this.silinecekTalolarlabel.Size = new System.Drawing.Size(16, 13);
-            this.silinecekTalolarlabel.TabIndex = 5;
-            this.silinecekTalolarlabel.Text = "";
+            this.silinecekTablolarlabel.AutoSize = true;
+            this.silinecekTablolarlabel.Location = new System.Drawing.Point(43, 110);
+            this.silinecekTablolarlabel.Name = "silinecekTablolarlabel";
+            this.silinecekTablolarlabel.Size = new System.Drawing.Size(16, 13);
+            this.silinecekTablolarlabel.TabIndex = 5;
+            this.silinecekTablolarlabel.Text = "";
             // 
             // randevuTemizle
             // 
@@ -149,6 +149,6 @@ namespace uyeTakip
         private System.Windows.Forms.Button temizlebutton;
         private System.Windows.Forms.Button iptalbutton;
         private System.Windows.Forms.GroupBox groupBox1;
-        private System.Windows.Forms.Label silinecekTalolarlabel;
+        private System.Windows.Forms.Label silinecekTablolarlabel;
     }
 }

@@ -94,7 +94,7 @@ namespace uyeTakip
         {
             try
             {
-                silinecekTalolarlabel.Text = "N (Durumu Aktif Olan Randevu)";
+                silinecekTablolarlabel.Text = "N (Durumu Aktif Olan Randevu)";
             }
             catch (Exception hata)
             {

@@ -30,7 +30,7 @@ namespace uyeTakip
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(tekSms));
             this.groupBox1 = new System.Windows.Forms.GroupBox();
-            this.gonderilecekNumaralabe = new System.Windows.Forms.Label();
+            this.gonderilecekNumaralabel = new System.Windows.Forms.Label();
             this.gonderilecekKisilabel = new System.Windows.Forms.Label();
             this.groupBox2 = new System.Windows.Forms.GroupBox();
             this.smsMesajtextBox = new System.Windows.Forms.TextBox();
@@ -54,7 +54,7 @@ namespace uyeTakip
             // 
             // groupBox1
             // 
-            this.groupBox1.Controls.Add(this.gonderilecekNumaralabe);
+            this.groupBox1.Controls.Add(this.gonderilecekNumaralabel);
             this.groupBox1.Controls.Add(this.gonderilecekKisilabel);
             this.groupBox1.Location = new System.Drawing.Point(16, 86);
             this.groupBox1.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
@@ -65,15 +65,15 @@ namespace uyeTakip
             this.groupBox1.TabStop = false;
             this.groupBox1.Text = "Gönderilecek Alıcı";
             // 
-            // gonderilecekNumaralabe
+            // gonderilecekNumaralabel
             // 
-            this.gonderilecekNumaralabe.AutoSize = true;
-            this.gonderilecekNumaralabe.Location = new System.Drawing.Point(8, 59);
-            this.gonderilecekNumaralabe.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.gonderilecekNumaralabe.Name = "gonderilecekNumaralabe";
-            this.gonderilecekNumaralabe.Size = new System.Drawing.Size(20, 17);
-            this.gonderilecekNumaralabe.TabIndex = 0;
-            this.gonderilecekNumaralabe.Text = "*******";
+            this.gonderilecekNumaralabel.AutoSize = true;
+            this.gonderilecekNumaralabel.Location = new System.Drawing.Point(8, 59);
+            this.gonderilecekNumaralabel.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.gonderilecekNumaralabel.Name = "gonderilecekNumaralabel";
+            this.gonderilecekNumaralabel.Size = new System.Drawing.Size(20, 17);
+            this.gonderilecekNumaralabel.TabIndex = 0;
+            this.gonderilecekNumaralabel.Text = "*******";
             // 
             // gonderilecekKisilabel
             // 
@@ -302,7 +302,7 @@ namespace uyeTakip
         #endregion
 
         private System.Windows.Forms.GroupBox groupBox1;
-        private System.Windows.Forms.Label gonderilecekNumaralabe;
+        private System.Windows.Forms.Label gonderilecekNumaralabel;
         private System.Windows.Forms.Label gonderilecekKisilabel;
         private System.Windows.Forms.GroupBox groupBox2;
         private System.Windows.Forms.TextBox smsMesajtextBox;

@@ -37,7 +37,7 @@ namespace uyeTakip
                 smsWs.Url = smsSunucuGetir();
                 smsBasliklariniGetir();
                 gonderilecekKisilabel.Text = secilenHastaAdSoyad;
-                gonderilecekNumaralabe.Text = secilenHastaTel;
+                gonderilecekNumaralabel.Text = secilenHastaTel;
             }
             catch (Exception hata)
             {
