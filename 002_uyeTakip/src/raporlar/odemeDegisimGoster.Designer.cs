@@ -39,7 +39,7 @@ namespace uyeTakip.raporlar
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = StringTable.r(-1044019100);
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
-            this.Load += new System.EventHandler(this.hasilatBilgiGoster_Load);
+            this.Load += new System.EventHandler(this.odemeDegisimGoster_Load);
             this.ResumeLayout(false);
         }
 

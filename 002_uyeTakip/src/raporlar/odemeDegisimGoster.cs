@@ -18,7 +18,7 @@ namespace uyeTakip.raporlar
             InitializeComponent();
         }
 
-        private void hasilatBilgiGoster_Load(object sender, EventArgs e)
+        private void odemeDegisimGoster_Load(object sender, EventArgs e)
         {
             try
             {

@@ -51,7 +51,7 @@ namespace uyeTakip.raporlar
             this.Text = StringTable.r(-1044019100);
             this.TopMost = true;
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
-            this.Load += new System.EventHandler(this.gunlukTahsilatGoster_Load);
+            this.Load += new System.EventHandler(this.tedaviNotuGoster_Load);
             this.ResumeLayout(false);
         }
 

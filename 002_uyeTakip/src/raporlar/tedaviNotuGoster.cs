@@ -13,7 +13,7 @@ namespace uyeTakip.raporlar
             InitializeComponent();
         }
 
-        private void gunlukTahsilatGoster_Load(object sender, EventArgs e)
+        private void tedaviNotuGoster_Load(object sender, EventArgs e)
         {
         }
 
