@@ -49,7 +49,7 @@ namespace uyeTakip
             }
             catch (Exception hata)
             {
-                Classlar.hataKayitla.hataKabul(hata.Message + Environment.NewLine + hata.StackTrace.ToString(), this.Text, tarih: DateTime.Now.ToString());
+                Classlar.hataKayitla.hataKabul(hata.Message + Environment.NewLine + hata.StackTrace.ToString(), this.Text, DateTime.Now.ToString());
             }
         }
 
@@ -76,7 +76,7 @@ namespace uyeTakip
             }
             catch (Exception hata)
             {
-                Classlar.hataKayitla.hataKabul(hata.Message + Environment.NewLine + hata.StackTrace.ToString(), this.Text, tarih: DateTime.Now.ToString());
+                Classlar.hataKayitla.hataKabul(hata.Message + Environment.NewLine + hata.StackTrace.ToString(), this.Text, DateTime.Now.ToString());
             }
         }
 
@@ -116,7 +116,7 @@ namespace uyeTakip
             }
             catch (Exception hata)
             {
-                Classlar.hataKayitla.hataKabul(hata.Message + Environment.NewLine + hata.StackTrace.ToString(), this.Text, tarih: DateTime.Now.ToString());
+                Classlar.hataKayitla.hataKabul(hata.Message + Environment.NewLine + hata.StackTrace.ToString(), this.Text, DateTime.Now.ToString());
             }
         }
 
@@ -154,7 +154,7 @@ namespace uyeTakip
             }
             catch (Exception hata)
             {
-                Classlar.hataKayitla.hataKabul(hata.Message + Environment.NewLine + hata.StackTrace.ToString(), this.Text, tarih: DateTime.Now.ToString());
+                Classlar.hataKayitla.hataKabul(hata.Message + Environment.NewLine + hata.StackTrace.ToString(), this.Text, DateTime.Now.ToString());
 
             }
         }
@@ -172,7 +172,7 @@ namespace uyeTakip
             }
             catch (Exception hata )
             {
-                Classlar.hataKayitla.hataKabul(hata.Message + Environment.NewLine + hata.StackTrace.ToString(), this.Text, tarih: DateTime.Now.ToString());
+                Classlar.hataKayitla.hataKabul(hata.Message + Environment.NewLine + hata.StackTrace.ToString(), this.Text, DateTime.Now.ToString());
             }
         }
 

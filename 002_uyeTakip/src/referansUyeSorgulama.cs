@@ -32,7 +32,7 @@ namespace uyeTakip
             }
             catch (Exception hata)
             {
-                Classlar.hataKayitla.hataKabul(hata.Message + Environment.NewLine + hata.StackTrace.ToString(), this.Text, tarih: DateTime.Now.ToString());
+                Classlar.hataKayitla.hataKabul(hata.Message + Environment.NewLine + hata.StackTrace.ToString(), this.Text, DateTime.Now.ToString());
             }
         }
 
@@ -58,7 +58,7 @@ namespace uyeTakip
             }
             catch (Exception hata)
             {
-                Classlar.hataKayitla.hataKabul(hata.Message + Environment.NewLine + hata.StackTrace.ToString(), this.Text, tarih: DateTime.Now.ToString());
+                Classlar.hataKayitla.hataKabul(hata.Message + Environment.NewLine + hata.StackTrace.ToString(), this.Text, DateTime.Now.ToString());
             }
         }
 
@@ -77,7 +77,7 @@ namespace uyeTakip
             }
             catch (Exception hata)
             {
-                Classlar.hataKayitla.hataKabul(hata.Message + Environment.NewLine + hata.StackTrace.ToString(), this.Text, tarih: DateTime.Now.ToString());
+                Classlar.hataKayitla.hataKabul(hata.Message + Environment.NewLine + hata.StackTrace.ToString(), this.Text, DateTime.Now.ToString());
 
             }
         }
