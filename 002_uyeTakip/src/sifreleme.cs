@@ -11,7 +11,7 @@ namespace uyeTakip
 
         public static String Encrypt(String plainText, String passPhrase)
         {
-            byte[] initVectorBytes = Encoding.UTF8.GetBytes("tu89geji340t89u2");
+            byte[] initVectorBytes = Encoding.UTF8.GetBytes(initVector);
             byte[] plainTextBytes = Encoding.UTF8.GetBytes(plainText);
 
             var password = new System.Security.Cryptography.PasswordDeriveBytes(passPhrase, null);
@@ -34,7 +34,7 @@ namespace uyeTakip
 
         public static String Decrypt(String cipherText, String passPhrase)
         {
-            byte[] initVectorBytes = Encoding.ASCII.GetBytes("tu89geji340t89u2");
+            byte[] initVectorBytes = Encoding.ASCII.GetBytes(initVector);
             byte[] cipherTextBytes = Convert.FromBase64String(cipherText);
             var password = new System.Security.Cryptography.PasswordDeriveBytes(passPhrase, null);
             var keyBytes = password.GetBytes(keysize / 8);
