@@ -1,5 +1,3 @@
-#region Class - topluSmsRapor
-
 using System;
 using System.ComponentModel;
 using System.Data;
@@ -171,7 +169,7 @@ namespace topluSmsServis
 
                 // The "/" in dd/MM/yyyy becomes the current culture's date separator. The ";"
                 // separators in the reply become line breaks so each part shows on its own line.
-                raporSonuctextBox.Text = smsWs.GunlukRaporSorgula(CustomerNumber, ServiceUser, ServiceParameter, string.Format("{0:dd/MM/yyyy}", Convert.ToDateTime(secilenTarih))).ToString().Replace(";", Environment.NewLine);
+                raporSonuctextBox.Text = smsWs.GunlukRaporSorgula(CustomerNumber, ServiceUser, ServiceParameter, string.Format("{0:dd/MM/yyyy}", Convert.ToDateTime(secilenTarih))).Replace(";", Environment.NewLine);
             }
             catch (Exception Ex)
             {
@@ -394,5 +392,3 @@ namespace topluSmsServis
         }
     }
 }
-
-#endregion
