@@ -292,7 +292,7 @@ namespace uyeTakip
                     // ToHtml returns a "#rrggbb" string only for colours without a known name. A
                     // named or system colour gives its name instead, is refused, and leaves the
                     // previous colour in place.
-                    if (System.Drawing.ColorTranslator.ToHtml(renkcolorDialog.Color).ToString().IndexOf("#") != -1)
+                    if (System.Drawing.ColorTranslator.ToHtml(renkcolorDialog.Color).IndexOf("#") != -1)
                     {
                         secilenRenklabel.BackColor = renkcolorDialog.Color;
                     }
