@@ -214,10 +214,8 @@ namespace uyeTakip
                 }
 
                 // The scheduled time is the picker's date plus the masked "HH:mm" text plus ":00".
-                // The mask's default "1200" appears as "12:00", giving "...-MM-dd 12:00:00". The
-                // "yyy" year format pads to at least three digits, so a four-digit year is written
-                // in full.
-                string sonuc = smsWs.TekSmsiBirdenCokNumarayaGonder(SERmusteriNo, SERkulAdi, SERparola, SERbaslik, secilenHastaTel, mesaj, smsTarihdateTimePicker.Value.ToString("yyy-MM-dd") + ' ' + smsSaatmaskedTextBox.Text + ":00", string.Empty, destekTur, string.Empty);
+                // The mask's default "1200" appears as "12:00", giving "yyyy-MM-dd 12:00:00".
+                string sonuc = smsWs.TekSmsiBirdenCokNumarayaGonder(SERmusteriNo, SERkulAdi, SERparola, SERbaslik, secilenHastaTel, mesaj, smsTarihdateTimePicker.Value.ToString("yyyy-MM-dd") + ' ' + smsSaatmaskedTextBox.Text + ":00", string.Empty, destekTur, string.Empty);
                 mesajKutusu mesaj_ = new mesajKutusu();
                 mesajKutusu.baslik = "Mesaj Gönderildi";
                 mesajKutusu.aciklama = "Sonuç: SMS ID Degeri " + sonuc;
